@@ -14,16 +14,16 @@ namespace ComToWireless
             {
                 // AsyncContext.Run keeps Main blocked on a single-threaded context so the awaited
                 // transmissions run in order before the process can end.
-                AsyncContext.Run(() => {MainSync(args);});
+                AsyncContext.Run(() => {MainAsync(args);});
             }
         }
 
-        private static async void MainSync(string[] args)
+        private static async void MainAsync(string[] args)
         {
 
-            foreach (string RowMessageToSend in args)
+            foreach (string messageToSend in args)
             {
-                await Transceiver.TransmitMessage(RowMessageToSend);
+                await Transceiver.TransmitMessage(messageToSend);
             }
             Transceiver.Close();
 
